@@ -299,7 +299,6 @@ namespace Money_Maker_Internal.Entities
         // type.
         private Int16 m_LastUpdateYear;
         private Int16 m_LastUpdateMonth;
-        // Day is an int, unlike the Int16 year and month beside it.
         private int m_LastUpdateDay;
         #endregion
         #region constructor

@@ -18,8 +18,7 @@ namespace Money_Maker_Internal.Entities
         // Joined on InsurancePolicyID; a coverage row without a policy has this left null.
         private InsurancePolicy m_TheInsurancePolicy;
         private string m_Plan;
-        // Amounts are doubles, so sums can carry binary rounding; for example, 0.1 + 0.2 gives
-        // 0.30000000000000004.
+        // Amounts are doubles, so sums can carry binary rounding.
         private double m_FaceAmount;
         private double m_AnnualPremium;
         private double m_ModalPremium;

@@ -17,7 +17,7 @@ namespace Money_Maker_Internal.Entities
         private string m_FirstName;
         private string m_LastName;
         private string m_MiddleName;
-        // UnPaid and Paid are int counts; for example, 3 unpaid and 5 paid leads.
+        // UnPaid and Paid are int counts.
         private int m_UnPaid;
         private int m_Paid;
 

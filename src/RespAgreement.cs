@@ -19,8 +19,7 @@ namespace Money_Maker_Internal.Entities
         private RespStudent m_TheRespStudent;
         // The agreement number is an int, so leading zeros are dropped.
         private int m_RespAgreementNumber;
-        // Amounts and units are floats, which hold about 7 significant digits; 12345.67 may be
-        // stored as 12345.669921875.
+        // Amounts and units are floats, which hold about 7 significant digits.
         private float m_DepositAmount;
         private string m_DepositType;
         private float m_NumberOfUnit;

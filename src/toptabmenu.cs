@@ -17,7 +17,6 @@ namespace Money_Maker_Internal.Entities
         private int m_id;
         private string m_title;
         private string m_defaulturl;
-        // An int field; nothing shown gives meaning to its values.
         private int m_system;
         private int m_display_order;
         #endregion
